@@ -1,4 +1,5 @@
 using C1.Data;
+using DataLibrary1.DataObjects.DataSet;
 namespace DataLibrary1.DataObjects {
   /// <summary>
   /// Wraps one Shippers row. Fields are read by ordinal, so indexes 0 to 2 must follow the rowset's

@@ -1,4 +1,5 @@
 using C1.Data;
+using ProductsRow = DataLibrary1.DataObjects.ProductsRow_tableView;
 namespace DataLibrary1.DataObjects {
   /// <summary>
   /// Wraps one Suppliers row. Fields are addressed by ordinal 0 to 11, and adding or reordering a
