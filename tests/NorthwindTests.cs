@@ -1,4 +1,3 @@
-using System.Linq;
 using C1.C1Schema;
 using Northwind.DataObjects;
 using Xunit;
