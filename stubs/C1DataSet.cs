@@ -12,7 +12,7 @@ namespace C1.C1Schema {
 		}
 
 		readonly Dictionary<string, List<C1DataRow>> _rows = new Dictionary<string, List<C1DataRow>>();
-		readonly HashSet<string> _readOnly = new HashSet<string>();
+		readonly HashSet<(string, int)> _readOnly = new HashSet<(string, int)>();
 		readonly Dictionary<string, Relation> _relations = new Dictionary<string, Relation>();
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace C1.C1Schema {
 		}
 
 		public void SetReadOnly(string rowsetName, int ordinal) {
-			_readOnly.Add(rowsetName + "\0" + ordinal);
+			_readOnly.Add((rowsetName, ordinal));
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace C1.C1Schema {
 		}
 
 		internal bool IsReadOnly(string rowsetName, int ordinal) {
-			return _readOnly.Contains(rowsetName + "\0" + ordinal);
+			return _readOnly.Contains((rowsetName, ordinal));
 		}
 
 		internal Relation GetRelation(string relationName) {
