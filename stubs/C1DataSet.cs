@@ -25,10 +25,11 @@ namespace C1.C1Schema {
 		public string Name { get; }
 
 		/// <summary>
-		/// Adds a row to the rowset, with its field values in ordinal order (null for a null field).
+		/// Adds a row to the rowset, with its field values in ordinal order (null for a null field;
+		/// a lone null is one null field).
 		/// </summary>
 		public C1DataRow AddRow(string rowsetName, params object[] values) {
-			C1DataRow row = new C1DataRow(this, rowsetName, (object[])values.Clone());
+			C1DataRow row = new C1DataRow(this, rowsetName, (object[])(values ?? new object[1]).Clone());
 			if (!_rows.TryGetValue(rowsetName, out List<C1DataRow> rows))
 				_rows.Add(rowsetName, rows = new List<C1DataRow>());
 			rows.Add(row);

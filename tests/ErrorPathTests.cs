@@ -47,6 +47,7 @@ namespace DataObjects.Tests {
 			Assert.Throws<C1ItemNullException>(() => DL1.ShippersRow.Obj(new C1DataSet("").AddRow("Shippers", new object[3])).ShipperID);
 			Assert.Throws<C1ItemNullException>(() => DL.CustomersOrdersRow.Obj(new C1DataSet("").AddRow("CustomersOrders", new object[15])).OrderDate);
 			Assert.Throws<C1ItemNullException>(() => NW.CustOrdersRow_tableView.Obj(new C1DataSet("CustOrders").AddRow("CustOrders", new object[22])).CompanyName);
+			Assert.Throws<C1ItemNullException>(() => DL.SQLCountriesRow.Obj(new C1DataSet("").AddRow("SQLCountries", null)).Country);
 		}
 	}
 }
