@@ -147,7 +147,7 @@ namespace DataLibrary1.DataObjects {
     public OrdersRow_tableView[] GetOrdersRows() {
       C1DataRow[] childRows = _c1DataRow.GetChildRows("Customers - Orders");
       int length = childRows.Length;
-      OrdersRow_tableView[] rows = new OrdersRow_tableView[(uint) length];
+      OrdersRow_tableView[] rows = new OrdersRow_tableView[length];
       for(int i = 0; i < length; i++) {
         rows[i] = new OrdersRow_tableView(childRows[i]);
       }

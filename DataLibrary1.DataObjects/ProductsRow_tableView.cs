@@ -134,7 +134,7 @@ namespace DataLibrary1.DataObjects {
     public Order_DetailsRow_tableView[] GetOrder_DetailsRows() {
       C1DataRow[] childRows = _c1DataRow.GetChildRows("Products - Order Details");
       int length = childRows.Length;
-      Order_DetailsRow_tableView[] rows = new Order_DetailsRow_tableView[(uint) length];
+      Order_DetailsRow_tableView[] rows = new Order_DetailsRow_tableView[length];
       for(int i = 0; i < length; i++) {
         rows[i] = new Order_DetailsRow_tableView(childRows[i]);
       }

@@ -58,7 +58,7 @@ namespace DataLibrary1.DataObjects {
     public OrdersRow[] GetOrdersRows() {
       C1DataRow[] childRows = _c1DataRow.GetChildRows("Shippers - Orders");
       int length = childRows.Length;
-      OrdersRow[] rows = new OrdersRow[(uint) length];
+      OrdersRow[] rows = new OrdersRow[length];
       for(int i = 0; i < length; i++) {
         rows[i] = new OrdersRow(childRows[i]);
       }

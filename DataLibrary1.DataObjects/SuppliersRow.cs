@@ -156,8 +156,7 @@ namespace DataLibrary1.DataObjects {
       // The relation name must match the schema's relation text exactly, spaces included.
       C1DataRow[] childRows = _c1DataRow.GetChildRows("Suppliers - Products");
       int length = childRows.Length;
-      // Casting to uint does not change the size, because Length is never negative.
-      ProductsRow[] rows = new ProductsRow[(uint) length];
+      ProductsRow[] rows = new ProductsRow[length];
       for(int i = 0; i < length; i++) {
         rows[i] = new ProductsRow(childRows[i]);
       }

@@ -24,7 +24,7 @@ namespace Northwind.DataObjects {
 	
 	
 		// Casting to this class type.
-		public static new CustOrdersDetailsRow_tableView Obj(C1.Data.C1DataRow row) {
+		public static CustOrdersDetailsRow_tableView Obj(C1.Data.C1DataRow row) {
 			// Only rows whose full rowset name is ProductsOrders/CustOrdersDetails are wrapped;
 			// any other row, or null, yields null.
 			return ((row == null) || !row.CheckFullRowsetName("ProductsOrders","CustOrdersDetails")) ?

@@ -419,7 +419,7 @@ namespace Northwind.DataObjects {
             // strings must be renamed together.
             C1.Data.C1DataRow[] rows = _c1DataRow.GetChildRows("CO - ODP");
             int length = rows.Length;
-            OrderDetailsProductsRow[] newRows = new OrderDetailsProductsRow[((uint)(length))];
+            OrderDetailsProductsRow[] newRows = new OrderDetailsProductsRow[length];
             for (int ix = 0; (ix < length); ix = (ix + 1)) {
                 newRows[ix] = new OrderDetailsProductsRow(rows[ix]);
             }

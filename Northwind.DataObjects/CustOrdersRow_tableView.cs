@@ -35,73 +35,73 @@ namespace Northwind.DataObjects {
         /// </summary>
         public string CustomerID {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)0)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(0)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)0), value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsCustomerIDNull() {
-            return _c1DataRow.IsFieldValueNull(((int)0));
+            return _c1DataRow.IsFieldValueNull(0);
         }
         public void SetCustomerIDNull() {
-            _c1DataRow.SetFieldValueNull(((int)0));
+            _c1DataRow.SetFieldValueNull(0);
         }
         public int OrderID {
             get {
-                return ((int)(_c1DataRow.GetFieldValueNotNull((int)1)));
+                return ((int)(_c1DataRow.GetFieldValueNotNull(1)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)1), value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsOrderIDNull() {
-            return _c1DataRow.IsFieldValueNull(((int)1));
+            return _c1DataRow.IsFieldValueNull(1);
         }
         public void SetOrderIDNull() {
-            _c1DataRow.SetFieldValueNull(((int)1));
+            _c1DataRow.SetFieldValueNull(1);
         }
         public int EmployeeID {
             get {
-                return ((int)(_c1DataRow.GetFieldValueNotNull((int)2)));
+                return ((int)(_c1DataRow.GetFieldValueNotNull(2)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)2), value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsEmployeeIDNull() {
-            return _c1DataRow.IsFieldValueNull(((int)2));
+            return _c1DataRow.IsFieldValueNull(2);
         }
         public void SetEmployeeIDNull() {
-            _c1DataRow.SetFieldValueNull(((int)2));
+            _c1DataRow.SetFieldValueNull(2);
         }
         public string FirstName {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)3)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(3)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)3), value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         public bool IsFirstNameNull() {
-            return _c1DataRow.IsFieldValueNull(((int)3));
+            return _c1DataRow.IsFieldValueNull(3);
         }
         public void SetFirstNameNull() {
-            _c1DataRow.SetFieldValueNull(((int)3));
+            _c1DataRow.SetFieldValueNull(3);
         }
         public string LastName {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)4)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(4)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)4), value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         public bool IsLastNameNull() {
-            return _c1DataRow.IsFieldValueNull(((int)4));
+            return _c1DataRow.IsFieldValueNull(4);
         }
         public void SetLastNameNull() {
-            _c1DataRow.SetFieldValueNull(((int)4));
+            _c1DataRow.SetFieldValueNull(4);
         }
         /// <summary>
         /// OrderDate, RequiredDate and ShippedDate are DateTime values and cannot return null.
@@ -109,244 +109,244 @@ namespace Northwind.DataObjects {
         /// </summary>
         public System.DateTime OrderDate {
             get {
-                return ((System.DateTime)(_c1DataRow.GetFieldValueNotNull((int)5)));
+                return ((System.DateTime)(_c1DataRow.GetFieldValueNotNull(5)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)5), value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         public bool IsOrderDateNull() {
-            return _c1DataRow.IsFieldValueNull(((int)5));
+            return _c1DataRow.IsFieldValueNull(5);
         }
         public void SetOrderDateNull() {
-            _c1DataRow.SetFieldValueNull(((int)5));
+            _c1DataRow.SetFieldValueNull(5);
         }
         public System.DateTime RequiredDate {
             get {
-                return ((System.DateTime)(_c1DataRow.GetFieldValueNotNull((int)6)));
+                return ((System.DateTime)(_c1DataRow.GetFieldValueNotNull(6)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)6), value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         public bool IsRequiredDateNull() {
-            return _c1DataRow.IsFieldValueNull(((int)6));
+            return _c1DataRow.IsFieldValueNull(6);
         }
         public void SetRequiredDateNull() {
-            _c1DataRow.SetFieldValueNull(((int)6));
+            _c1DataRow.SetFieldValueNull(6);
         }
         public System.DateTime ShippedDate {
             get {
-                return ((System.DateTime)(_c1DataRow.GetFieldValueNotNull((int)7)));
+                return ((System.DateTime)(_c1DataRow.GetFieldValueNotNull(7)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)7), value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
         public bool IsShippedDateNull() {
-            return _c1DataRow.IsFieldValueNull(((int)7));
+            return _c1DataRow.IsFieldValueNull(7);
         }
         public void SetShippedDateNull() {
-            _c1DataRow.SetFieldValueNull(((int)7));
+            _c1DataRow.SetFieldValueNull(7);
         }
         /// <summary>
         /// ShipVia holds a number rather than a name.
         /// </summary>
         public int ShipVia {
             get {
-                return ((int)(_c1DataRow.GetFieldValueNotNull((int)8)));
+                return ((int)(_c1DataRow.GetFieldValueNotNull(8)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)8), value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
         public bool IsShipViaNull() {
-            return _c1DataRow.IsFieldValueNull(((int)8));
+            return _c1DataRow.IsFieldValueNull(8);
         }
         public void SetShipViaNull() {
-            _c1DataRow.SetFieldValueNull(((int)8));
+            _c1DataRow.SetFieldValueNull(8);
         }
         public decimal Freight {
             get {
-                return ((decimal)(_c1DataRow.GetFieldValueNotNull((int)9)));
+                return ((decimal)(_c1DataRow.GetFieldValueNotNull(9)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)9), value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
         public bool IsFreightNull() {
-            return _c1DataRow.IsFieldValueNull(((int)9));
+            return _c1DataRow.IsFieldValueNull(9);
         }
         public void SetFreightNull() {
-            _c1DataRow.SetFieldValueNull(((int)9));
+            _c1DataRow.SetFieldValueNull(9);
         }
         public string ShipName {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)10)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(10)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)10), value);
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
         public bool IsShipNameNull() {
-            return _c1DataRow.IsFieldValueNull(((int)10));
+            return _c1DataRow.IsFieldValueNull(10);
         }
         public void SetShipNameNull() {
-            _c1DataRow.SetFieldValueNull(((int)10));
+            _c1DataRow.SetFieldValueNull(10);
         }
         public string ShipAddress {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)11)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(11)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)11), value);
+                _c1DataRow.SetFieldValue(11, value);
             }
         }
         public bool IsShipAddressNull() {
-            return _c1DataRow.IsFieldValueNull(((int)11));
+            return _c1DataRow.IsFieldValueNull(11);
         }
         public void SetShipAddressNull() {
-            _c1DataRow.SetFieldValueNull(((int)11));
+            _c1DataRow.SetFieldValueNull(11);
         }
         public string ShipCity {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)12)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(12)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)12), value);
+                _c1DataRow.SetFieldValue(12, value);
             }
         }
         public bool IsShipCityNull() {
-            return _c1DataRow.IsFieldValueNull(((int)12));
+            return _c1DataRow.IsFieldValueNull(12);
         }
         public void SetShipCityNull() {
-            _c1DataRow.SetFieldValueNull(((int)12));
+            _c1DataRow.SetFieldValueNull(12);
         }
         public string ShipRegion {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)13)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(13)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)13), value);
+                _c1DataRow.SetFieldValue(13, value);
             }
         }
         public bool IsShipRegionNull() {
-            return _c1DataRow.IsFieldValueNull(((int)13));
+            return _c1DataRow.IsFieldValueNull(13);
         }
         public void SetShipRegionNull() {
-            _c1DataRow.SetFieldValueNull(((int)13));
+            _c1DataRow.SetFieldValueNull(13);
         }
         public string ShipPostalCode {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)14)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(14)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)14), value);
+                _c1DataRow.SetFieldValue(14, value);
             }
         }
         public bool IsShipPostalCodeNull() {
-            return _c1DataRow.IsFieldValueNull(((int)14));
+            return _c1DataRow.IsFieldValueNull(14);
         }
         public void SetShipPostalCodeNull() {
-            _c1DataRow.SetFieldValueNull(((int)14));
+            _c1DataRow.SetFieldValueNull(14);
         }
         public string ShipCountry {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)15)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(15)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)15), value);
+                _c1DataRow.SetFieldValue(15, value);
             }
         }
         public bool IsShipCountryNull() {
-            return _c1DataRow.IsFieldValueNull(((int)15));
+            return _c1DataRow.IsFieldValueNull(15);
         }
         public void SetShipCountryNull() {
-            _c1DataRow.SetFieldValueNull(((int)15));
+            _c1DataRow.SetFieldValueNull(15);
         }
         public string CompanyName {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)16)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(16)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)16), value);
+                _c1DataRow.SetFieldValue(16, value);
             }
         }
         public bool IsCompanyNameNull() {
-            return _c1DataRow.IsFieldValueNull(((int)16));
+            return _c1DataRow.IsFieldValueNull(16);
         }
         public void SetCompanyNameNull() {
-            _c1DataRow.SetFieldValueNull(((int)16));
+            _c1DataRow.SetFieldValueNull(16);
         }
         public string Address {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)17)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(17)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)17), value);
+                _c1DataRow.SetFieldValue(17, value);
             }
         }
         public bool IsAddressNull() {
-            return _c1DataRow.IsFieldValueNull(((int)17));
+            return _c1DataRow.IsFieldValueNull(17);
         }
         public void SetAddressNull() {
-            _c1DataRow.SetFieldValueNull(((int)17));
+            _c1DataRow.SetFieldValueNull(17);
         }
         public string City {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)18)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(18)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)18), value);
+                _c1DataRow.SetFieldValue(18, value);
             }
         }
         public bool IsCityNull() {
-            return _c1DataRow.IsFieldValueNull(((int)18));
+            return _c1DataRow.IsFieldValueNull(18);
         }
         public void SetCityNull() {
-            _c1DataRow.SetFieldValueNull(((int)18));
+            _c1DataRow.SetFieldValueNull(18);
         }
         public string Region {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)19)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(19)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)19), value);
+                _c1DataRow.SetFieldValue(19, value);
             }
         }
         public bool IsRegionNull() {
-            return _c1DataRow.IsFieldValueNull(((int)19));
+            return _c1DataRow.IsFieldValueNull(19);
         }
         public void SetRegionNull() {
-            _c1DataRow.SetFieldValueNull(((int)19));
+            _c1DataRow.SetFieldValueNull(19);
         }
         public string PostalCode {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)20)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(20)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)20), value);
+                _c1DataRow.SetFieldValue(20, value);
             }
         }
         public bool IsPostalCodeNull() {
-            return _c1DataRow.IsFieldValueNull(((int)20));
+            return _c1DataRow.IsFieldValueNull(20);
         }
         public void SetPostalCodeNull() {
-            _c1DataRow.SetFieldValueNull(((int)20));
+            _c1DataRow.SetFieldValueNull(20);
         }
         public string Country {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)21)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(21)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)21), value);
+                _c1DataRow.SetFieldValue(21, value);
             }
         }
         public bool IsCountryNull() {
-            return _c1DataRow.IsFieldValueNull(((int)21));
+            return _c1DataRow.IsFieldValueNull(21);
         }
         public void SetCountryNull() {
-            _c1DataRow.SetFieldValueNull(((int)21));
+            _c1DataRow.SetFieldValueNull(21);
         }
         /// <summary>
         /// The children come from the relation named "CO - ODP". This name must match exactly the

@@ -26,7 +26,7 @@ namespace Northwind.DataObjects {
 	
 	
 		// Casting to this class type.
-		public static new EmployeesRow_tableView Obj(C1.Data.C1DataRow row) {
+		public static EmployeesRow_tableView Obj(C1.Data.C1DataRow row) {
 			// Returns null instead of throwing when the row is null or comes from a different
 			// table, so callers must test the result before using it.
 			return ((row == null) || !row.CheckFullRowsetName("CustOrders","Employees")) ?

@@ -44,8 +44,8 @@ namespace Northwind.DataObjects
 			// order of the Categories rowset. The positions follow the field names in alphabetical
 			// order: CategoryID 0, CategoryName 1, Description 2, Picture 3. Inserting a field
 			// shifts every later index.
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)0); }
-			set { _c1DataRow.SetFieldValue((int)0,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(0); }
+			set { _c1DataRow.SetFieldValue(0,value); }
 		}
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace Northwind.DataObjects
 		/// </summary>
 		public bool IsCategoryIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)0);
+			return _c1DataRow.IsFieldValueNull(0);
 		}
 
 		/// <summary>
@@ -62,39 +62,39 @@ namespace Northwind.DataObjects
 		/// </summary>
 		public void SetCategoryIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)0);
+			_c1DataRow.SetFieldValueNull(0);
 		}
 
 		public string CategoryName
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)1); }
-			set { _c1DataRow.SetFieldValue((int)1,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(1); }
+			set { _c1DataRow.SetFieldValue(1,value); }
 		}
 
 		public bool IsCategoryNameNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)1);
+			return _c1DataRow.IsFieldValueNull(1);
 		}
 
 		public void SetCategoryNameNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)1);
+			_c1DataRow.SetFieldValueNull(1);
 		}
 
 		public string Description
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)2); }
-			set { _c1DataRow.SetFieldValue((int)2,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(2); }
+			set { _c1DataRow.SetFieldValue(2,value); }
 		}
 
 		public bool IsDescriptionNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)2);
+			return _c1DataRow.IsFieldValueNull(2);
 		}
 
 		public void SetDescriptionNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)2);
+			_c1DataRow.SetFieldValueNull(2);
 		}
 
 		/// <summary>
@@ -103,17 +103,17 @@ namespace Northwind.DataObjects
 		/// </summary>
 		public object Picture
 		{
-			set { _c1DataRow.SetFieldValue((int)3,value); }
+			set { _c1DataRow.SetFieldValue(3,value); }
 		}
 
 		public bool IsPictureNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)3);
+			return _c1DataRow.IsFieldValueNull(3);
 		}
 
 		public void SetPictureNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)3);
+			_c1DataRow.SetFieldValueNull(3);
 		}
 
 		// relation functions
@@ -129,7 +129,7 @@ namespace Northwind.DataObjects
 			{
 				// Child rows are wrapped through the internal constructor, which skips Obj's
 				// rowset-name check.
-				_rows[i]= new ProductsRow((C1DataRow)rows[i]);
+				_rows[i]= new ProductsRow(rows[i]);
 			}
 			return _rows;
 		}
@@ -156,178 +156,178 @@ namespace Northwind.DataObjects
 		public C1.Data.C1DataRow Row { get { return _c1DataRow; } }
 		public string Address
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)0); }
-			set { _c1DataRow.SetFieldValue((int)0,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(0); }
+			set { _c1DataRow.SetFieldValue(0,value); }
 		}
 
 		public bool IsAddressNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)0);
+			return _c1DataRow.IsFieldValueNull(0);
 		}
 
 		public void SetAddressNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)0);
+			_c1DataRow.SetFieldValueNull(0);
 		}
 
 		public string City
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)1); }
-			set { _c1DataRow.SetFieldValue((int)1,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(1); }
+			set { _c1DataRow.SetFieldValue(1,value); }
 		}
 
 		public bool IsCityNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)1);
+			return _c1DataRow.IsFieldValueNull(1);
 		}
 
 		public void SetCityNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)1);
+			_c1DataRow.SetFieldValueNull(1);
 		}
 
 		public string CompanyName
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)2); }
-			set { _c1DataRow.SetFieldValue((int)2,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(2); }
+			set { _c1DataRow.SetFieldValue(2,value); }
 		}
 
 		public bool IsCompanyNameNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)2);
+			return _c1DataRow.IsFieldValueNull(2);
 		}
 
 		public void SetCompanyNameNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)2);
+			_c1DataRow.SetFieldValueNull(2);
 		}
 
 		public string ContactName
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)3); }
-			set { _c1DataRow.SetFieldValue((int)3,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(3); }
+			set { _c1DataRow.SetFieldValue(3,value); }
 		}
 
 		public bool IsContactNameNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)3);
+			return _c1DataRow.IsFieldValueNull(3);
 		}
 
 		public void SetContactNameNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)3);
+			_c1DataRow.SetFieldValueNull(3);
 		}
 
 		public string ContactTitle
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)4); }
-			set { _c1DataRow.SetFieldValue((int)4,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(4); }
+			set { _c1DataRow.SetFieldValue(4,value); }
 		}
 
 		public bool IsContactTitleNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)4);
+			return _c1DataRow.IsFieldValueNull(4);
 		}
 
 		public void SetContactTitleNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)4);
+			_c1DataRow.SetFieldValueNull(4);
 		}
 
 		public string Country
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)5); }
-			set { _c1DataRow.SetFieldValue((int)5,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(5); }
+			set { _c1DataRow.SetFieldValue(5,value); }
 		}
 
 		public bool IsCountryNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)5);
+			return _c1DataRow.IsFieldValueNull(5);
 		}
 
 		public void SetCountryNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)5);
+			_c1DataRow.SetFieldValueNull(5);
 		}
 
 		public string CustomerID
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)6); }
-			set { _c1DataRow.SetFieldValue((int)6,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(6); }
+			set { _c1DataRow.SetFieldValue(6,value); }
 		}
 
 		public bool IsCustomerIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)6);
+			return _c1DataRow.IsFieldValueNull(6);
 		}
 
 		public void SetCustomerIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)6);
+			_c1DataRow.SetFieldValueNull(6);
 		}
 
 		public string Fax
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)7); }
-			set { _c1DataRow.SetFieldValue((int)7,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(7); }
+			set { _c1DataRow.SetFieldValue(7,value); }
 		}
 
 		public bool IsFaxNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)7);
+			return _c1DataRow.IsFieldValueNull(7);
 		}
 
 		public void SetFaxNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)7);
+			_c1DataRow.SetFieldValueNull(7);
 		}
 
 		public string Phone
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)8); }
-			set { _c1DataRow.SetFieldValue((int)8,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(8); }
+			set { _c1DataRow.SetFieldValue(8,value); }
 		}
 
 		public bool IsPhoneNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)8);
+			return _c1DataRow.IsFieldValueNull(8);
 		}
 
 		public void SetPhoneNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)8);
+			_c1DataRow.SetFieldValueNull(8);
 		}
 
 		public string PostalCode
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)9); }
-			set { _c1DataRow.SetFieldValue((int)9,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(9); }
+			set { _c1DataRow.SetFieldValue(9,value); }
 		}
 
 		public bool IsPostalCodeNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)9);
+			return _c1DataRow.IsFieldValueNull(9);
 		}
 
 		public void SetPostalCodeNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)9);
+			_c1DataRow.SetFieldValueNull(9);
 		}
 
 		public string Region
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)10); }
-			set { _c1DataRow.SetFieldValue((int)10,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(10); }
+			set { _c1DataRow.SetFieldValue(10,value); }
 		}
 
 		public bool IsRegionNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)10);
+			return _c1DataRow.IsFieldValueNull(10);
 		}
 
 		public void SetRegionNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)10);
+			_c1DataRow.SetFieldValueNull(10);
 		}
 
 		// relation functions
@@ -337,7 +337,7 @@ namespace Northwind.DataObjects
 			OrdersRow[] _rows = new OrdersRow[n];
 			for(i=0; i < n ;i++)
 			{
-				_rows[i]= new OrdersRow((C1DataRow)rows[i]);
+				_rows[i]= new OrdersRow(rows[i]);
 			}
 			return _rows;
 		}
@@ -364,18 +364,18 @@ namespace Northwind.DataObjects
 		public C1.Data.C1DataRow Row { get { return _c1DataRow; } }
 		public string Address
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)0); }
-			set { _c1DataRow.SetFieldValue((int)0,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(0); }
+			set { _c1DataRow.SetFieldValue(0,value); }
 		}
 
 		public bool IsAddressNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)0);
+			return _c1DataRow.IsFieldValueNull(0);
 		}
 
 		public void SetAddressNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)0);
+			_c1DataRow.SetFieldValueNull(0);
 		}
 
 		/// <summary>
@@ -384,162 +384,162 @@ namespace Northwind.DataObjects
 		/// </summary>
 		public System.DateTime BirthDate
 		{
-			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull((int)1); }
-			set { _c1DataRow.SetFieldValue((int)1,value); }
+			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull(1); }
+			set { _c1DataRow.SetFieldValue(1,value); }
 		}
 
 		public bool IsBirthDateNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)1);
+			return _c1DataRow.IsFieldValueNull(1);
 		}
 
 		public void SetBirthDateNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)1);
+			_c1DataRow.SetFieldValueNull(1);
 		}
 
 		public string City
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)2); }
-			set { _c1DataRow.SetFieldValue((int)2,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(2); }
+			set { _c1DataRow.SetFieldValue(2,value); }
 		}
 
 		public bool IsCityNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)2);
+			return _c1DataRow.IsFieldValueNull(2);
 		}
 
 		public void SetCityNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)2);
+			_c1DataRow.SetFieldValueNull(2);
 		}
 
 		public string Country
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)3); }
-			set { _c1DataRow.SetFieldValue((int)3,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(3); }
+			set { _c1DataRow.SetFieldValue(3,value); }
 		}
 
 		public bool IsCountryNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)3);
+			return _c1DataRow.IsFieldValueNull(3);
 		}
 
 		public void SetCountryNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)3);
+			_c1DataRow.SetFieldValueNull(3);
 		}
 
 		public int EmployeeID
 		{
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)4); }
-			set { _c1DataRow.SetFieldValue((int)4,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(4); }
+			set { _c1DataRow.SetFieldValue(4,value); }
 		}
 
 		public bool IsEmployeeIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)4);
+			return _c1DataRow.IsFieldValueNull(4);
 		}
 
 		public void SetEmployeeIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)4);
+			_c1DataRow.SetFieldValueNull(4);
 		}
 
 		public string Extension
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)5); }
-			set { _c1DataRow.SetFieldValue((int)5,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(5); }
+			set { _c1DataRow.SetFieldValue(5,value); }
 		}
 
 		public bool IsExtensionNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)5);
+			return _c1DataRow.IsFieldValueNull(5);
 		}
 
 		public void SetExtensionNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)5);
+			_c1DataRow.SetFieldValueNull(5);
 		}
 
 		public string FirstName
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)6); }
-			set { _c1DataRow.SetFieldValue((int)6,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(6); }
+			set { _c1DataRow.SetFieldValue(6,value); }
 		}
 
 		public bool IsFirstNameNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)6);
+			return _c1DataRow.IsFieldValueNull(6);
 		}
 
 		public void SetFirstNameNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)6);
+			_c1DataRow.SetFieldValueNull(6);
 		}
 
 		public System.DateTime HireDate
 		{
-			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull((int)7); }
-			set { _c1DataRow.SetFieldValue((int)7,value); }
+			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull(7); }
+			set { _c1DataRow.SetFieldValue(7,value); }
 		}
 
 		public bool IsHireDateNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)7);
+			return _c1DataRow.IsFieldValueNull(7);
 		}
 
 		public void SetHireDateNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)7);
+			_c1DataRow.SetFieldValueNull(7);
 		}
 
 		public string HomePhone
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)8); }
-			set { _c1DataRow.SetFieldValue((int)8,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(8); }
+			set { _c1DataRow.SetFieldValue(8,value); }
 		}
 
 		public bool IsHomePhoneNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)8);
+			return _c1DataRow.IsFieldValueNull(8);
 		}
 
 		public void SetHomePhoneNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)8);
+			_c1DataRow.SetFieldValueNull(8);
 		}
 
 		public string LastName
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)9); }
-			set { _c1DataRow.SetFieldValue((int)9,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(9); }
+			set { _c1DataRow.SetFieldValue(9,value); }
 		}
 
 		public bool IsLastNameNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)9);
+			return _c1DataRow.IsFieldValueNull(9);
 		}
 
 		public void SetLastNameNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)9);
+			_c1DataRow.SetFieldValueNull(9);
 		}
 
 		public string Notes
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)10); }
-			set { _c1DataRow.SetFieldValue((int)10,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(10); }
+			set { _c1DataRow.SetFieldValue(10,value); }
 		}
 
 		public bool IsNotesNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)10);
+			return _c1DataRow.IsFieldValueNull(10);
 		}
 
 		public void SetNotesNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)10);
+			_c1DataRow.SetFieldValueNull(10);
 		}
 
 		/// <summary>
@@ -548,49 +548,49 @@ namespace Northwind.DataObjects
 		/// </summary>
 		public object Photo
 		{
-			set { _c1DataRow.SetFieldValue((int)11,value); }
+			set { _c1DataRow.SetFieldValue(11,value); }
 		}
 
 		public bool IsPhotoNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)11);
+			return _c1DataRow.IsFieldValueNull(11);
 		}
 
 		public void SetPhotoNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)11);
+			_c1DataRow.SetFieldValueNull(11);
 		}
 
 		public string PostalCode
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)12); }
-			set { _c1DataRow.SetFieldValue((int)12,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(12); }
+			set { _c1DataRow.SetFieldValue(12,value); }
 		}
 
 		public bool IsPostalCodeNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)12);
+			return _c1DataRow.IsFieldValueNull(12);
 		}
 
 		public void SetPostalCodeNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)12);
+			_c1DataRow.SetFieldValueNull(12);
 		}
 
 		public string Region
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)13); }
-			set { _c1DataRow.SetFieldValue((int)13,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(13); }
+			set { _c1DataRow.SetFieldValue(13,value); }
 		}
 
 		public bool IsRegionNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)13);
+			return _c1DataRow.IsFieldValueNull(13);
 		}
 
 		public void SetRegionNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)13);
+			_c1DataRow.SetFieldValueNull(13);
 		}
 
 		/// <summary>
@@ -598,50 +598,50 @@ namespace Northwind.DataObjects
 		/// </summary>
 		public int ReportsTo
 		{
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)14); }
-			set { _c1DataRow.SetFieldValue((int)14,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(14); }
+			set { _c1DataRow.SetFieldValue(14,value); }
 		}
 
 		public bool IsReportsToNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)14);
+			return _c1DataRow.IsFieldValueNull(14);
 		}
 
 		public void SetReportsToNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)14);
+			_c1DataRow.SetFieldValueNull(14);
 		}
 
 		public string Title
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)15); }
-			set { _c1DataRow.SetFieldValue((int)15,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(15); }
+			set { _c1DataRow.SetFieldValue(15,value); }
 		}
 
 		public bool IsTitleNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)15);
+			return _c1DataRow.IsFieldValueNull(15);
 		}
 
 		public void SetTitleNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)15);
+			_c1DataRow.SetFieldValueNull(15);
 		}
 
 		public string TitleOfCourtesy
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)16); }
-			set { _c1DataRow.SetFieldValue((int)16,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(16); }
+			set { _c1DataRow.SetFieldValue(16,value); }
 		}
 
 		public bool IsTitleOfCourtesyNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)16);
+			return _c1DataRow.IsFieldValueNull(16);
 		}
 
 		public void SetTitleOfCourtesyNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)16);
+			_c1DataRow.SetFieldValueNull(16);
 		}
 
 		// relation functions
@@ -651,7 +651,7 @@ namespace Northwind.DataObjects
 			OrdersRow[] _rows = new OrdersRow[n];
 			for(i=0; i < n ;i++)
 			{
-				_rows[i]= new OrdersRow((C1DataRow)rows[i]);
+				_rows[i]= new OrdersRow(rows[i]);
 			}
 			return _rows;
 		}
@@ -682,86 +682,86 @@ namespace Northwind.DataObjects
 		{
 			// The cast unboxes, so the stored value must be a boxed float exactly. A double or
 			// decimal in this field throws InvalidCastException instead of being converted.
-			get { return (float)_c1DataRow.GetFieldValueNotNull((int)0); }
-			set { _c1DataRow.SetFieldValue((int)0,value); }
+			get { return (float)_c1DataRow.GetFieldValueNotNull(0); }
+			set { _c1DataRow.SetFieldValue(0,value); }
 		}
 
 		public bool IsDiscountNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)0);
+			return _c1DataRow.IsFieldValueNull(0);
 		}
 
 		public void SetDiscountNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)0);
+			_c1DataRow.SetFieldValueNull(0);
 		}
 
 		public int OrderID
 		{
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)1); }
-			set { _c1DataRow.SetFieldValue((int)1,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(1); }
+			set { _c1DataRow.SetFieldValue(1,value); }
 		}
 
 		public bool IsOrderIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)1);
+			return _c1DataRow.IsFieldValueNull(1);
 		}
 
 		public void SetOrderIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)1);
+			_c1DataRow.SetFieldValueNull(1);
 		}
 
 		public int ProductID
 		{
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)2); }
-			set { _c1DataRow.SetFieldValue((int)2,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(2); }
+			set { _c1DataRow.SetFieldValue(2,value); }
 		}
 
 		public bool IsProductIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)2);
+			return _c1DataRow.IsFieldValueNull(2);
 		}
 
 		public void SetProductIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)2);
+			_c1DataRow.SetFieldValueNull(2);
 		}
 
 		public short Quantity
 		{
 			// Quantity is a short, so a caller holding an int must cast it, and that cast wraps
 			// silently outside -32768..32767. For example, (short)40000 gives -25536.
-			get { return (short)_c1DataRow.GetFieldValueNotNull((int)3); }
-			set { _c1DataRow.SetFieldValue((int)3,value); }
+			get { return (short)_c1DataRow.GetFieldValueNotNull(3); }
+			set { _c1DataRow.SetFieldValue(3,value); }
 		}
 
 		public bool IsQuantityNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)3);
+			return _c1DataRow.IsFieldValueNull(3);
 		}
 
 		public void SetQuantityNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)3);
+			_c1DataRow.SetFieldValueNull(3);
 		}
 
 		public decimal UnitPrice
 		{
 			// Unboxing needs an exact decimal here. A double stored in this field throws
 			// InvalidCastException instead of being rounded.
-			get { return (decimal)_c1DataRow.GetFieldValueNotNull((int)4); }
-			set { _c1DataRow.SetFieldValue((int)4,value); }
+			get { return (decimal)_c1DataRow.GetFieldValueNotNull(4); }
+			set { _c1DataRow.SetFieldValue(4,value); }
 		}
 
 		public bool IsUnitPriceNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)4);
+			return _c1DataRow.IsFieldValueNull(4);
 		}
 
 		public void SetUnitPriceNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)4);
+			_c1DataRow.SetFieldValueNull(4);
 		}
 
 		// relation functions 
@@ -769,12 +769,12 @@ namespace Northwind.DataObjects
 			// Returns null rather than a wrapper when no parent row is found. Callers must test
 			// the result before using it.
 			C1DataRow rw = _c1DataRow.GetParentRow("Orders - Order Details");
-			return ((rw==null)? null: new OrdersRow((C1DataRow)rw));
+			return ((rw==null)? null: new OrdersRow(rw));
 		}
 
 		public ProductsRow GetProductsRow() {
 			C1DataRow rw = _c1DataRow.GetParentRow("Products - Order Details");
-			return ((rw==null)? null: new ProductsRow((C1DataRow)rw));
+			return ((rw==null)? null: new ProductsRow(rw));
 		}
 	}
 
@@ -799,66 +799,66 @@ namespace Northwind.DataObjects
 		public C1.Data.C1DataRow Row { get { return _c1DataRow; } }
 		public string CustomerID
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)0); }
-			set { _c1DataRow.SetFieldValue((int)0,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(0); }
+			set { _c1DataRow.SetFieldValue(0,value); }
 		}
 
 		public bool IsCustomerIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)0);
+			return _c1DataRow.IsFieldValueNull(0);
 		}
 
 		public void SetCustomerIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)0);
+			_c1DataRow.SetFieldValueNull(0);
 		}
 
 		public int EmployeeID
 		{
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)1); }
-			set { _c1DataRow.SetFieldValue((int)1,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(1); }
+			set { _c1DataRow.SetFieldValue(1,value); }
 		}
 
 		public bool IsEmployeeIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)1);
+			return _c1DataRow.IsFieldValueNull(1);
 		}
 
 		public void SetEmployeeIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)1);
+			_c1DataRow.SetFieldValueNull(1);
 		}
 
 		public decimal Freight
 		{
-			get { return (decimal)_c1DataRow.GetFieldValueNotNull((int)2); }
-			set { _c1DataRow.SetFieldValue((int)2,value); }
+			get { return (decimal)_c1DataRow.GetFieldValueNotNull(2); }
+			set { _c1DataRow.SetFieldValue(2,value); }
 		}
 
 		public bool IsFreightNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)2);
+			return _c1DataRow.IsFieldValueNull(2);
 		}
 
 		public void SetFreightNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)2);
+			_c1DataRow.SetFieldValueNull(2);
 		}
 
 		public System.DateTime OrderDate
 		{
-			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull((int)3); }
-			set { _c1DataRow.SetFieldValue((int)3,value); }
+			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull(3); }
+			set { _c1DataRow.SetFieldValue(3,value); }
 		}
 
 		public bool IsOrderDateNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)3);
+			return _c1DataRow.IsFieldValueNull(3);
 		}
 
 		public void SetOrderDateNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)3);
+			_c1DataRow.SetFieldValueNull(3);
 		}
 
 		/// <summary>
@@ -867,162 +867,162 @@ namespace Northwind.DataObjects
 		/// </summary>
 		public int OrderID
 		{
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)4); }
-			set { _c1DataRow.SetFieldValue((int)4,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(4); }
+			set { _c1DataRow.SetFieldValue(4,value); }
 		}
 
 		public bool IsOrderIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)4);
+			return _c1DataRow.IsFieldValueNull(4);
 		}
 
 		public void SetOrderIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)4);
+			_c1DataRow.SetFieldValueNull(4);
 		}
 
 		public System.DateTime RequiredDate
 		{
-			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull((int)5); }
-			set { _c1DataRow.SetFieldValue((int)5,value); }
+			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull(5); }
+			set { _c1DataRow.SetFieldValue(5,value); }
 		}
 
 		public bool IsRequiredDateNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)5);
+			return _c1DataRow.IsFieldValueNull(5);
 		}
 
 		public void SetRequiredDateNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)5);
+			_c1DataRow.SetFieldValueNull(5);
 		}
 
 		public string ShipAddress
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)6); }
-			set { _c1DataRow.SetFieldValue((int)6,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(6); }
+			set { _c1DataRow.SetFieldValue(6,value); }
 		}
 
 		public bool IsShipAddressNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)6);
+			return _c1DataRow.IsFieldValueNull(6);
 		}
 
 		public void SetShipAddressNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)6);
+			_c1DataRow.SetFieldValueNull(6);
 		}
 
 		public string ShipCity
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)7); }
-			set { _c1DataRow.SetFieldValue((int)7,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(7); }
+			set { _c1DataRow.SetFieldValue(7,value); }
 		}
 
 		public bool IsShipCityNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)7);
+			return _c1DataRow.IsFieldValueNull(7);
 		}
 
 		public void SetShipCityNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)7);
+			_c1DataRow.SetFieldValueNull(7);
 		}
 
 		public string ShipCountry
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)8); }
-			set { _c1DataRow.SetFieldValue((int)8,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(8); }
+			set { _c1DataRow.SetFieldValue(8,value); }
 		}
 
 		public bool IsShipCountryNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)8);
+			return _c1DataRow.IsFieldValueNull(8);
 		}
 
 		public void SetShipCountryNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)8);
+			_c1DataRow.SetFieldValueNull(8);
 		}
 
 		public string ShipName
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)9); }
-			set { _c1DataRow.SetFieldValue((int)9,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(9); }
+			set { _c1DataRow.SetFieldValue(9,value); }
 		}
 
 		public bool IsShipNameNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)9);
+			return _c1DataRow.IsFieldValueNull(9);
 		}
 
 		public void SetShipNameNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)9);
+			_c1DataRow.SetFieldValueNull(9);
 		}
 
 		public System.DateTime ShippedDate
 		{
-			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull((int)10); }
-			set { _c1DataRow.SetFieldValue((int)10,value); }
+			get { return (System.DateTime)_c1DataRow.GetFieldValueNotNull(10); }
+			set { _c1DataRow.SetFieldValue(10,value); }
 		}
 
 		public bool IsShippedDateNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)10);
+			return _c1DataRow.IsFieldValueNull(10);
 		}
 
 		public void SetShippedDateNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)10);
+			_c1DataRow.SetFieldValueNull(10);
 		}
 
 		public string ShipPostalCode
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)11); }
-			set { _c1DataRow.SetFieldValue((int)11,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(11); }
+			set { _c1DataRow.SetFieldValue(11,value); }
 		}
 
 		public bool IsShipPostalCodeNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)11);
+			return _c1DataRow.IsFieldValueNull(11);
 		}
 
 		public void SetShipPostalCodeNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)11);
+			_c1DataRow.SetFieldValueNull(11);
 		}
 
 		public string ShipRegion
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)12); }
-			set { _c1DataRow.SetFieldValue((int)12,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(12); }
+			set { _c1DataRow.SetFieldValue(12,value); }
 		}
 
 		public bool IsShipRegionNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)12);
+			return _c1DataRow.IsFieldValueNull(12);
 		}
 
 		public void SetShipRegionNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)12);
+			_c1DataRow.SetFieldValueNull(12);
 		}
 
 		public int ShipVia
 		{
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)13); }
-			set { _c1DataRow.SetFieldValue((int)13,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(13); }
+			set { _c1DataRow.SetFieldValue(13,value); }
 		}
 
 		public bool IsShipViaNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)13);
+			return _c1DataRow.IsFieldValueNull(13);
 		}
 
 		public void SetShipViaNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)13);
+			_c1DataRow.SetFieldValueNull(13);
 		}
 
 		// relation functions 
@@ -1030,14 +1030,14 @@ namespace Northwind.DataObjects
 			// Uses the same relation name as CustomersRow.GetOrdersRows, looked up from the child
 			// side. Returns null when there is no parent customer.
 			C1DataRow rw = _c1DataRow.GetParentRow("Customers - Orders");
-			return ((rw==null)? null: new CustomersRow((C1DataRow)rw));
+			return ((rw==null)? null: new CustomersRow(rw));
 		}
 
 		public EmployeesRow GetEmployeesRow() {
 			// Uses the same relation name as EmployeesRow.GetOrdersRows. Returns null when there
 			// is no parent employee.
 			C1DataRow rw = _c1DataRow.GetParentRow("Employees - Orders");
-			return ((rw==null)? null: new EmployeesRow((C1DataRow)rw));
+			return ((rw==null)? null: new EmployeesRow(rw));
 		}
 
 		public Order_DetailsRow[] GetOrder_DetailsRows() {
@@ -1047,7 +1047,7 @@ namespace Northwind.DataObjects
 			Order_DetailsRow[] _rows = new Order_DetailsRow[n];
 			for(i=0; i < n ;i++)
 			{
-				_rows[i]= new Order_DetailsRow((C1DataRow)rows[i]);
+				_rows[i]= new Order_DetailsRow(rows[i]);
 			}
 			return _rows;
 		}
@@ -1055,7 +1055,7 @@ namespace Northwind.DataObjects
 		public ShippersRow GetShippersRow() {
 			// Returns null when no row is found through this relation.
 			C1DataRow rw = _c1DataRow.GetParentRow("Shippers - Orders");
-			return ((rw==null)? null: new ShippersRow((C1DataRow)rw));
+			return ((rw==null)? null: new ShippersRow(rw));
 		}
 	}
 
@@ -1080,132 +1080,132 @@ namespace Northwind.DataObjects
 		public C1.Data.C1DataRow Row { get { return _c1DataRow; } }
 		public int CategoryID
 		{
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)0); }
-			set { _c1DataRow.SetFieldValue((int)0,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(0); }
+			set { _c1DataRow.SetFieldValue(0,value); }
 		}
 
 		public bool IsCategoryIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)0);
+			return _c1DataRow.IsFieldValueNull(0);
 		}
 
 		public void SetCategoryIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)0);
+			_c1DataRow.SetFieldValueNull(0);
 		}
 
 		public bool Discontinued
 		{
 			// The getter can only give true or false. An empty field is visible only through
 			// IsDiscontinuedNull.
-			get { return (bool)_c1DataRow.GetFieldValueNotNull((int)1); }
-			set { _c1DataRow.SetFieldValue((int)1,value); }
+			get { return (bool)_c1DataRow.GetFieldValueNotNull(1); }
+			set { _c1DataRow.SetFieldValue(1,value); }
 		}
 
 		public bool IsDiscontinuedNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)1);
+			return _c1DataRow.IsFieldValueNull(1);
 		}
 
 		public void SetDiscontinuedNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)1);
+			_c1DataRow.SetFieldValueNull(1);
 		}
 
 		public int ProductID
 		{
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)2); }
-			set { _c1DataRow.SetFieldValue((int)2,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(2); }
+			set { _c1DataRow.SetFieldValue(2,value); }
 		}
 
 		public bool IsProductIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)2);
+			return _c1DataRow.IsFieldValueNull(2);
 		}
 
 		public void SetProductIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)2);
+			_c1DataRow.SetFieldValueNull(2);
 		}
 
 		public string ProductName
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)3); }
-			set { _c1DataRow.SetFieldValue((int)3,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(3); }
+			set { _c1DataRow.SetFieldValue(3,value); }
 		}
 
 		public bool IsProductNameNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)3);
+			return _c1DataRow.IsFieldValueNull(3);
 		}
 
 		public void SetProductNameNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)3);
+			_c1DataRow.SetFieldValueNull(3);
 		}
 
 		public string QuantityPerUnit
 		{
-			get { return (string)_c1DataRow.GetFieldValueNotNull((int)4); }
-			set { _c1DataRow.SetFieldValue((int)4,value); }
+			get { return (string)_c1DataRow.GetFieldValueNotNull(4); }
+			set { _c1DataRow.SetFieldValue(4,value); }
 		}
 
 		public bool IsQuantityPerUnitNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)4);
+			return _c1DataRow.IsFieldValueNull(4);
 		}
 
 		public void SetQuantityPerUnitNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)4);
+			_c1DataRow.SetFieldValueNull(4);
 		}
 
 		public short ReorderLevel
 		{
-			get { return (short)_c1DataRow.GetFieldValueNotNull((int)5); }
-			set { _c1DataRow.SetFieldValue((int)5,value); }
+			get { return (short)_c1DataRow.GetFieldValueNotNull(5); }
+			set { _c1DataRow.SetFieldValue(5,value); }
 		}
 
 		public bool IsReorderLevelNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)5);
+			return _c1DataRow.IsFieldValueNull(5);
 		}
 
 		public void SetReorderLevelNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)5);
+			_c1DataRow.SetFieldValueNull(5);
 		}
 
 		public int SupplierID
 		{
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)6); }
-			set { _c1DataRow.SetFieldValue((int)6,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(6); }
+			set { _c1DataRow.SetFieldValue(6,value); }
 		}
 
 		public bool IsSupplierIDNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)6);
+			return _c1DataRow.IsFieldValueNull(6);
 		}
 
 		public void SetSupplierIDNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)6);
+			_c1DataRow.SetFieldValueNull(6);
 		}
 
 		public decimal UnitPrice
 		{
-			get { return (decimal)_c1DataRow.GetFieldValueNotNull((int)7); }
-			set { _c1DataRow.SetFieldValue((int)7,value); }
+			get { return (decimal)_c1DataRow.GetFieldValueNotNull(7); }
+			set { _c1DataRow.SetFieldValue(7,value); }
 		}
 
 		public bool IsUnitPriceNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)7);
+			return _c1DataRow.IsFieldValueNull(7);
 		}
 
 		public void SetUnitPriceNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)7);
+			_c1DataRow.SetFieldValueNull(7);
 		}
 
 		/// <summary>
@@ -1214,51 +1214,51 @@ namespace Northwind.DataObjects
 		/// </summary>
 		public short UnitsInStock
 		{
-			get { return (short)_c1DataRow.GetFieldValueNotNull((int)8); }
-			set { _c1DataRow.SetFieldValue((int)8,value); }
+			get { return (short)_c1DataRow.GetFieldValueNotNull(8); }
+			set { _c1DataRow.SetFieldValue(8,value); }
 		}
 
 		public bool IsUnitsInStockNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)8);
+			return _c1DataRow.IsFieldValueNull(8);
 		}
 
 		public void SetUnitsInStockNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)8);
+			_c1DataRow.SetFieldValueNull(8);
 		}
 
 		public short UnitsOnOrder
 		{
-			get { return (short)_c1DataRow.GetFieldValueNotNull((int)9); }
-			set { _c1DataRow.SetFieldValue((int)9,value); }
+			get { return (short)_c1DataRow.GetFieldValueNotNull(9); }
+			set { _c1DataRow.SetFieldValue(9,value); }
 		}
 
 		public bool IsUnitsOnOrderNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)9);
+			return _c1DataRow.IsFieldValueNull(9);
 		}
 
 		public void SetUnitsOnOrderNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)9);
+			_c1DataRow.SetFieldValueNull(9);
 		}
 
 		public int TotalOrdered
 		{
 			// The stored value must be a boxed int exactly. A short or long here fails to unbox.
-			get { return (int)_c1DataRow.GetFieldValueNotNull((int)10); }
-			set { _c1DataRow.SetFieldValue((int)10,value); }
+			get { return (int)_c1DataRow.GetFieldValueNotNull(10); }
+			set { _c1DataRow.SetFieldValue(10,value); }
 		}
 
 		public bool IsTotalOrderedNull()
 		{
-			return _c1DataRow.IsFieldValueNull((int)10);
+			return _c1DataRow.IsFieldValueNull(10);
 		}
 
 		public void SetTotalOrderedNull()
 		{
-			_c1DataRow.SetFieldValueNull((int)10);
+			_c1DataRow.SetFieldValueNull(10);
 		}
 
 		// relation functions 
@@ -1266,7 +1266,7 @@ namespace Northwind.DataObjects
 			// Uses the same relation name as CategoriesRow.GetProductsRows. Returns null when the
 			// product has no parent category row.
 			C1DataRow rw = _c1DataRow.GetParentRow("Categories - Products");
-			return ((rw==null)? null: new CategoriesRow((C1DataRow)rw));
+			return ((rw==null)? null: new CategoriesRow(rw));
 		}
 
 		public Order_DetailsRow[] GetOrder_DetailsRows() {
@@ -1277,7 +1277,7 @@ namespace Northwind.DataObjects
 			Order_DetailsRow[] _rows = new Order_DetailsRow[n];
 			for(i=0; i < n ;i++)
 			{
-				_rows[i]= new Order_DetailsRow((C1DataRow)rows[i]);
+				_rows[i]= new Order_DetailsRow(rows[i]);
 			}
 			return _rows;
 		}
@@ -1285,7 +1285,7 @@ namespace Northwind.DataObjects
 		public SuppliersRow GetSuppliersRow() {
 			// Returns null when no parent row is found through this relation.
 			C1DataRow rw = _c1DataRow.GetParentRow("Suppliers - Products");
-			return ((rw==null)? null: new SuppliersRow((C1DataRow)rw));
+			return ((rw==null)? null: new SuppliersRow(rw));
 		}
 	}
 }

@@ -34,110 +34,110 @@ namespace Northwind.DataObjects {
         /// </summary>
         public int OrderID {
             get {
-                return ((int)(_c1DataRow.GetFieldValueNotNull((int)0)));
+                return ((int)(_c1DataRow.GetFieldValueNotNull(0)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)0), value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsOrderIDNull() {
-            return _c1DataRow.IsFieldValueNull(((int)0));
+            return _c1DataRow.IsFieldValueNull(0);
         }
         public void SetOrderIDNull() {
-            _c1DataRow.SetFieldValueNull(((int)0));
+            _c1DataRow.SetFieldValueNull(0);
         }
         public int ProductID {
             get {
-                return ((int)(_c1DataRow.GetFieldValueNotNull((int)1)));
+                return ((int)(_c1DataRow.GetFieldValueNotNull(1)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)1), value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsProductIDNull() {
-            return _c1DataRow.IsFieldValueNull(((int)1));
+            return _c1DataRow.IsFieldValueNull(1);
         }
         public void SetProductIDNull() {
-            _c1DataRow.SetFieldValueNull(((int)1));
+            _c1DataRow.SetFieldValueNull(1);
         }
         /// <summary>
         /// Quantity is a short, limited to at most 32767.
         /// </summary>
         public short Quantity {
             get {
-                return ((short)(_c1DataRow.GetFieldValueNotNull((int)2)));
+                return ((short)(_c1DataRow.GetFieldValueNotNull(2)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)2), value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsQuantityNull() {
-            return _c1DataRow.IsFieldValueNull(((int)2));
+            return _c1DataRow.IsFieldValueNull(2);
         }
         public void SetQuantityNull() {
-            _c1DataRow.SetFieldValueNull(((int)2));
+            _c1DataRow.SetFieldValueNull(2);
         }
         /// <summary>
         /// Discount is stored as float. Convert it before combining it with the decimal prices.
         /// </summary>
         public float Discount {
             get {
-                return ((float)(_c1DataRow.GetFieldValueNotNull((int)3)));
+                return ((float)(_c1DataRow.GetFieldValueNotNull(3)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)3), value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         public bool IsDiscountNull() {
-            return _c1DataRow.IsFieldValueNull(((int)3));
+            return _c1DataRow.IsFieldValueNull(3);
         }
         public void SetDiscountNull() {
-            _c1DataRow.SetFieldValueNull(((int)3));
+            _c1DataRow.SetFieldValueNull(3);
         }
         public string ProductName {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)4)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(4)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)4), value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         public bool IsProductNameNull() {
-            return _c1DataRow.IsFieldValueNull(((int)4));
+            return _c1DataRow.IsFieldValueNull(4);
         }
         public void SetProductNameNull() {
-            _c1DataRow.SetFieldValueNull(((int)4));
+            _c1DataRow.SetFieldValueNull(4);
         }
         /// <summary>
         /// Read as stored; editing UnitPrice, Quantity or Discount does not update this value.
         /// </summary>
         public decimal ExtendedPrice {
             get {
-                return ((decimal)(_c1DataRow.GetFieldValueNotNull((int)5)));
+                return ((decimal)(_c1DataRow.GetFieldValueNotNull(5)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)5), value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         public bool IsExtendedPriceNull() {
-            return _c1DataRow.IsFieldValueNull(((int)5));
+            return _c1DataRow.IsFieldValueNull(5);
         }
         public void SetExtendedPriceNull() {
-            _c1DataRow.SetFieldValueNull(((int)5));
+            _c1DataRow.SetFieldValueNull(5);
         }
         public decimal UnitPrice {
             get {
-                return ((decimal)(_c1DataRow.GetFieldValueNotNull((int)6)));
+                return ((decimal)(_c1DataRow.GetFieldValueNotNull(6)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)6), value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         public bool IsUnitPriceNull() {
-            return _c1DataRow.IsFieldValueNull(((int)6));
+            return _c1DataRow.IsFieldValueNull(6);
         }
         public void SetUnitPriceNull() {
-            _c1DataRow.SetFieldValueNull(((int)6));
+            _c1DataRow.SetFieldValueNull(6);
         }
         public CustOrdersRow_tableView GetCustOrdersRow() {
             // The relation name must be identical to the one used in

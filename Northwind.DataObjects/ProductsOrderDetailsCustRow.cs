@@ -34,118 +34,118 @@ namespace Northwind.DataObjects {
         /// </summary>
         public int CategoryID {
             get {
-                return ((int)(_c1DataRow.GetFieldValueNotNull((int)0)));
+                return ((int)(_c1DataRow.GetFieldValueNotNull(0)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)0), value);
+                _c1DataRow.SetFieldValue(0, value);
             }
         }
         public bool IsCategoryIDNull() {
-            return _c1DataRow.IsFieldValueNull(((int)0));
+            return _c1DataRow.IsFieldValueNull(0);
         }
         public void SetCategoryIDNull() {
-            _c1DataRow.SetFieldValueNull(((int)0));
+            _c1DataRow.SetFieldValueNull(0);
         }
         public string CategoryName {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)1)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(1)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)1), value);
+                _c1DataRow.SetFieldValue(1, value);
             }
         }
         public bool IsCategoryNameNull() {
-            return _c1DataRow.IsFieldValueNull(((int)1));
+            return _c1DataRow.IsFieldValueNull(1);
         }
         public void SetCategoryNameNull() {
-            _c1DataRow.SetFieldValueNull(((int)1));
+            _c1DataRow.SetFieldValueNull(1);
         }
         public int ProductID {
             get {
-                return ((int)(_c1DataRow.GetFieldValueNotNull((int)2)));
+                return ((int)(_c1DataRow.GetFieldValueNotNull(2)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)2), value);
+                _c1DataRow.SetFieldValue(2, value);
             }
         }
         public bool IsProductIDNull() {
-            return _c1DataRow.IsFieldValueNull(((int)2));
+            return _c1DataRow.IsFieldValueNull(2);
         }
         public void SetProductIDNull() {
-            _c1DataRow.SetFieldValueNull(((int)2));
+            _c1DataRow.SetFieldValueNull(2);
         }
         public string ProductName {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)3)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(3)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)3), value);
+                _c1DataRow.SetFieldValue(3, value);
             }
         }
         public bool IsProductNameNull() {
-            return _c1DataRow.IsFieldValueNull(((int)3));
+            return _c1DataRow.IsFieldValueNull(3);
         }
         public void SetProductNameNull() {
-            _c1DataRow.SetFieldValueNull(((int)3));
+            _c1DataRow.SetFieldValueNull(3);
         }
         /// <summary>
         /// A short range limits Quantity to at most 32767 per row.
         /// </summary>
         public short Quantity {
             get {
-                return ((short)(_c1DataRow.GetFieldValueNotNull((int)4)));
+                return ((short)(_c1DataRow.GetFieldValueNotNull(4)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)4), value);
+                _c1DataRow.SetFieldValue(4, value);
             }
         }
         public bool IsQuantityNull() {
-            return _c1DataRow.IsFieldValueNull(((int)4));
+            return _c1DataRow.IsFieldValueNull(4);
         }
         public void SetQuantityNull() {
-            _c1DataRow.SetFieldValueNull(((int)4));
+            _c1DataRow.SetFieldValueNull(4);
         }
         public int OrderID {
             get {
-                return ((int)(_c1DataRow.GetFieldValueNotNull((int)5)));
+                return ((int)(_c1DataRow.GetFieldValueNotNull(5)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)5), value);
+                _c1DataRow.SetFieldValue(5, value);
             }
         }
         public bool IsOrderIDNull() {
-            return _c1DataRow.IsFieldValueNull(((int)5));
+            return _c1DataRow.IsFieldValueNull(5);
         }
         public void SetOrderIDNull() {
-            _c1DataRow.SetFieldValueNull(((int)5));
+            _c1DataRow.SetFieldValueNull(5);
         }
         public string CustomerID {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)6)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(6)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)6), value);
+                _c1DataRow.SetFieldValue(6, value);
             }
         }
         public bool IsCustomerIDNull() {
-            return _c1DataRow.IsFieldValueNull(((int)6));
+            return _c1DataRow.IsFieldValueNull(6);
         }
         public void SetCustomerIDNull() {
-            _c1DataRow.SetFieldValueNull(((int)6));
+            _c1DataRow.SetFieldValueNull(6);
         }
         public string CompanyName {
             get {
-                return ((string)(_c1DataRow.GetFieldValueNotNull((int)7)));
+                return ((string)(_c1DataRow.GetFieldValueNotNull(7)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)7), value);
+                _c1DataRow.SetFieldValue(7, value);
             }
         }
         public bool IsCompanyNameNull() {
-            return _c1DataRow.IsFieldValueNull(((int)7));
+            return _c1DataRow.IsFieldValueNull(7);
         }
         public void SetCompanyNameNull() {
-            _c1DataRow.SetFieldValueNull(((int)7));
+            _c1DataRow.SetFieldValueNull(7);
         }
         /// <summary>
         /// TotalOrdered is an int while Quantity is a short, so a total can exceed any single row's
@@ -155,17 +155,17 @@ namespace Northwind.DataObjects {
             get {
                 // Unboxing fails if the stored total is a long or a decimal. The column type must
                 // stay int.
-                return ((int)(_c1DataRow.GetFieldValueNotNull((int)8)));
+                return ((int)(_c1DataRow.GetFieldValueNotNull(8)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)8), value);
+                _c1DataRow.SetFieldValue(8, value);
             }
         }
         public bool IsTotalOrderedNull() {
-            return _c1DataRow.IsFieldValueNull(((int)8));
+            return _c1DataRow.IsFieldValueNull(8);
         }
         public void SetTotalOrderedNull() {
-            _c1DataRow.SetFieldValueNull(((int)8));
+            _c1DataRow.SetFieldValueNull(8);
         }
         /// <summary>
         /// UnitsInStock and UnitsOnOrder are shorts. Comparing them with TotalOrdered promotes them
@@ -173,34 +173,34 @@ namespace Northwind.DataObjects {
         /// </summary>
         public short UnitsInStock {
             get {
-                return ((short)(_c1DataRow.GetFieldValueNotNull((int)9)));
+                return ((short)(_c1DataRow.GetFieldValueNotNull(9)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)9), value);
+                _c1DataRow.SetFieldValue(9, value);
             }
         }
         public bool IsUnitsInStockNull() {
-            return _c1DataRow.IsFieldValueNull(((int)9));
+            return _c1DataRow.IsFieldValueNull(9);
         }
         public void SetUnitsInStockNull() {
-            _c1DataRow.SetFieldValueNull(((int)9));
+            _c1DataRow.SetFieldValueNull(9);
         }
         /// <summary>
         /// UnitsOnOrder is the last column, at ordinal 10, giving 11 columns numbered 0 to 10.
         /// </summary>
         public short UnitsOnOrder {
             get {
-                return ((short)(_c1DataRow.GetFieldValueNotNull((int)10)));
+                return ((short)(_c1DataRow.GetFieldValueNotNull(10)));
             }
             set {
-                _c1DataRow.SetFieldValue(((int)10), value);
+                _c1DataRow.SetFieldValue(10, value);
             }
         }
         public bool IsUnitsOnOrderNull() {
-            return _c1DataRow.IsFieldValueNull(((int)10));
+            return _c1DataRow.IsFieldValueNull(10);
         }
         public void SetUnitsOnOrderNull() {
-            _c1DataRow.SetFieldValueNull(((int)10));
+            _c1DataRow.SetFieldValueNull(10);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Northwind.DataObjects {
 	
 	
 		// Casting to this class type.
-		public static new ProductsOrderDetailsCustRow_tableView Obj(C1.Data.C1DataRow row) {
+		public static ProductsOrderDetailsCustRow_tableView Obj(C1.Data.C1DataRow row) {
 			// Wraps only rows whose full rowset name is ProductsOrders/ProductsOrderDetailsCust,
 			// and returns null otherwise, including for a null row.
 			return ((row == null) || !row.CheckFullRowsetName("ProductsOrders","ProductsOrderDetailsCust")) ?

@@ -96,7 +96,7 @@ namespace Northwind.DataObjects {
             int length = rows.Length;
             // The array has exactly one slot per child row, so a shipper with no orders yields an
             // empty array rather than null.
-            OrdersRow[] newRows = new OrdersRow[((uint)(length))];
+            OrdersRow[] newRows = new OrdersRow[length];
             for (int ix = 0; (ix < length); ix = (ix + 1)) {
                 // The child rows are wrapped directly with the internal constructor and are not
                 // passed through OrdersRow.Obj, so no rowset-name check is made on them; the

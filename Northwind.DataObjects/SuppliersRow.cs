@@ -234,7 +234,7 @@ namespace Northwind.DataObjects {
             // ProductsRow per child row and is empty when the supplier has no products.
             C1.Data.C1DataRow[] rows = _c1DataRow.GetChildRows("Suppliers - Products");
             int length = rows.Length;
-            ProductsRow[] newRows = new ProductsRow[((uint)(length))];
+            ProductsRow[] newRows = new ProductsRow[length];
             for (int ix = 0; (ix < length); ix = (ix + 1)) {
                 newRows[ix] = new ProductsRow(rows[ix]);
             }
