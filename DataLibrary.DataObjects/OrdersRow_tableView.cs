@@ -198,14 +198,12 @@ namespace DataLibrary.DataObjects {
         /// </summary>
         public ShippersRow_tableView GetShippersRow() {
             C1.Data.C1DataRow parentRow = _c1DataRow.GetParentRow("Shippers - Orders");
-            ShippersRow_tableView result;
             if ((parentRow == null)) {
-                result = null;
+                return null;
             }
             else {
-                result = new ShippersRow_tableView(parentRow);
+                return new ShippersRow_tableView(parentRow);
             }
-            return result;
         }
         /// <summary>
         /// Same pattern over "Employees - Orders"; null when the order has no matching employee
@@ -213,14 +211,12 @@ namespace DataLibrary.DataObjects {
         /// </summary>
         public EmployeesRow_tableView GetEmployeesRow() {
             C1.Data.C1DataRow parentRow = _c1DataRow.GetParentRow("Employees - Orders");
-            EmployeesRow_tableView result;
             if ((parentRow == null)) {
-                result = null;
+                return null;
             }
             else {
-                result = new EmployeesRow_tableView(parentRow);
+                return new EmployeesRow_tableView(parentRow);
             }
-            return result;
         }
         /// <summary>
         /// Same pattern over "Customers - Orders"; null when the order has no matching customer
@@ -228,14 +224,12 @@ namespace DataLibrary.DataObjects {
         /// </summary>
         public CustomersRow_tableView GetCustomersRow() {
             C1.Data.C1DataRow parentRow = _c1DataRow.GetParentRow("Customers - Orders");
-            CustomersRow_tableView result;
             if ((parentRow == null)) {
-                result = null;
+                return null;
             }
             else {
-                result = new CustomersRow_tableView(parentRow);
+                return new CustomersRow_tableView(parentRow);
             }
-            return result;
         }
     }
 }

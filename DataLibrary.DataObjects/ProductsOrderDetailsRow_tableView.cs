@@ -268,14 +268,12 @@ namespace DataLibrary.DataObjects {
         /// </summary>
         public CustomersOrdersRow_tableView GetCustomersOrdersRow() {
             C1.Data.C1DataRow parentRow = _c1DataRow.GetParentRow("Customers - Products");
-            CustomersOrdersRow_tableView result;
             if ((parentRow == null)) {
-                result = null;
+                return null;
             }
             else {
-                result = new CustomersOrdersRow_tableView(parentRow);
+                return new CustomersOrdersRow_tableView(parentRow);
             }
-            return result;
         }
     }
 }

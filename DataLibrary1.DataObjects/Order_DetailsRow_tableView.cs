@@ -83,15 +83,13 @@ namespace DataLibrary1.DataObjects {
     public ProductsRow_tableView GetProductsRow() {
       C1DataRow    parentRow = _c1DataRow.GetParentRow("Products - Order Details");
       if(parentRow == null) return null;
-      ProductsRow_tableView parent    = new ProductsRow_tableView(parentRow);
-      return parent;
+      return new ProductsRow_tableView(parentRow);
     }
  
     public OrdersRow_tableView GetOrdersRow() {
       C1DataRow    parentRow = _c1DataRow.GetParentRow("Orders - Order Details");
       if(parentRow == null) return null;
-      OrdersRow_tableView parent    = new OrdersRow_tableView(parentRow);
-      return parent;
+      return new OrdersRow_tableView(parentRow);
     }
  #endregion
 }

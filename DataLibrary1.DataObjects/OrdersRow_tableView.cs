@@ -196,8 +196,7 @@ namespace DataLibrary1.DataObjects {
     public CustomersRow_tableView GetCustomersRow() {
       C1DataRow    parentRow = _c1DataRow.GetParentRow("Customers - Orders");
       if(parentRow == null) return null;
-      CustomersRow_tableView parent    = new CustomersRow_tableView(parentRow);
-      return parent;
+      return new CustomersRow_tableView(parentRow);
     }
  #endregion
 }

@@ -157,18 +157,16 @@ namespace Northwind.DataObjects {
             // Uses the same relation name as CustOrdersRow.GetOrderDetailsProductsRows, walked
             // from the child side.
             C1.Data.C1DataRow row = _c1DataRow.GetParentRow("CO - ODP");
-            CustOrdersRow retRow;
             // A detail row with no parent order gives null rather than a wrapper around a null
             // row, so callers must check the result before use.
             if ((row == null)) {
-                retRow = null;
+                return null;
             }
             else {
                 // The parent is wrapped without the rowset-name check done in CustOrdersRow.Obj;
                 // the relation is relied on to return a CustOrders row.
-                retRow = new CustOrdersRow(row);
+                return new CustOrdersRow(row);
             }
-            return retRow;
         }
     }
 }
