@@ -8,20 +8,20 @@ namespace DataLibrary.DataObjects {
   public class UnboundAuthorsRow {
     private C1.Data.C1DataRow _c1DataRow;
     
-    internal UnboundAuthorsRow(C1.Data.C1DataRow a) {
-      this._c1DataRow = a;
+    internal UnboundAuthorsRow(C1.Data.C1DataRow row) {
+      this._c1DataRow = row;
     }
     
     /// <summary>
     /// Returns null rather than throwing for a null row or a row from another rowset; an empty set
     /// name means the table, not a view.
     /// </summary>
-    public static UnboundAuthorsRow Obj(C1.Data.C1DataRow a) {
-      if (((a == null) 
-                  || (!a.CheckFullRowsetName("", "UnboundAuthors")))) {
+    public static UnboundAuthorsRow Obj(C1.Data.C1DataRow row) {
+      if (((row == null) 
+                  || (!row.CheckFullRowsetName("", "UnboundAuthors")))) {
         return null;
       }
-      return new UnboundAuthorsRow(a);
+      return new UnboundAuthorsRow(row);
     }
     
     public C1.Data.C1DataRow Row {

@@ -9,20 +9,20 @@ namespace DataLibrary.DataObjects {
   public class UnboundAuthorsRow_tableView {
     private C1.Data.C1DataRow _c1DataRow;
     
-    internal UnboundAuthorsRow_tableView(C1.Data.C1DataRow a) {
-      this._c1DataRow = a;
+    internal UnboundAuthorsRow_tableView(C1.Data.C1DataRow row) {
+      this._c1DataRow = row;
     }
     
     /// <summary>
     /// A null row, a plain table row or a row from another view gives null rather than an
     /// exception.
     /// </summary>
-    public static UnboundAuthorsRow_tableView Obj(C1.Data.C1DataRow a) {
-      if (((a == null) 
-                  || (!a.CheckFullRowsetName("DataSet4", "UnboundAuthors")))) {
+    public static UnboundAuthorsRow_tableView Obj(C1.Data.C1DataRow row) {
+      if (((row == null) 
+                  || (!row.CheckFullRowsetName("DataSet4", "UnboundAuthors")))) {
         return null;
       }
-      return new UnboundAuthorsRow_tableView(a);
+      return new UnboundAuthorsRow_tableView(row);
     }
     
     public C1.Data.C1DataRow Row {

@@ -9,19 +9,19 @@ namespace DataLibrary.DataObjects {
   public class UnboundCategoriesRow {
     private C1.Data.C1DataRow _c1DataRow;
     
-    internal UnboundCategoriesRow(C1.Data.C1DataRow a) {
-      this._c1DataRow = a;
+    internal UnboundCategoriesRow(C1.Data.C1DataRow row) {
+      this._c1DataRow = row;
     }
     
     /// <summary>
     /// Returns null for a null row or one from another rowset, so callers must handle that result.
     /// </summary>
-    public static UnboundCategoriesRow Obj(C1.Data.C1DataRow a) {
-      if (((a == null) 
-                  || (!a.CheckFullRowsetName("", "UnboundCategories")))) {
+    public static UnboundCategoriesRow Obj(C1.Data.C1DataRow row) {
+      if (((row == null) 
+                  || (!row.CheckFullRowsetName("", "UnboundCategories")))) {
         return null;
       }
-      return new UnboundCategoriesRow(a);
+      return new UnboundCategoriesRow(row);
     }
     
     public C1.Data.C1DataRow Row {

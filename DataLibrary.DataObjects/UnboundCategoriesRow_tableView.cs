@@ -9,19 +9,19 @@ namespace DataLibrary.DataObjects {
   public class UnboundCategoriesRow_tableView {
     private C1.Data.C1DataRow _c1DataRow;
     
-    internal UnboundCategoriesRow_tableView(C1.Data.C1DataRow a) {
-      this._c1DataRow = a;
+    internal UnboundCategoriesRow_tableView(C1.Data.C1DataRow row) {
+      this._c1DataRow = row;
     }
     
     /// <summary>
     /// Null row, table row or a row from another view all yield null.
     /// </summary>
-    public static UnboundCategoriesRow_tableView Obj(C1.Data.C1DataRow a) {
-      if (((a == null) 
-                  || (!a.CheckFullRowsetName("DataSet2", "UnboundCategories")))) {
+    public static UnboundCategoriesRow_tableView Obj(C1.Data.C1DataRow row) {
+      if (((row == null) 
+                  || (!row.CheckFullRowsetName("DataSet2", "UnboundCategories")))) {
         return null;
       }
-      return new UnboundCategoriesRow_tableView(a);
+      return new UnboundCategoriesRow_tableView(row);
     }
     
     public C1.Data.C1DataRow Row {

@@ -9,22 +9,22 @@ namespace DataLibrary.DataObjects {
   public class UnboundCustomersRow {
     private C1.Data.C1DataRow _c1DataRow;
     
-    internal UnboundCustomersRow(C1.Data.C1DataRow a) {
-      this._c1DataRow = a;
+    internal UnboundCustomersRow(C1.Data.C1DataRow row) {
+      this._c1DataRow = row;
     }
     
     /// <summary>
     /// Null input or a row from any other rowset yields null, never an exception, so callers must
     /// test the result before use.
     /// </summary>
-    public static UnboundCustomersRow Obj(C1.Data.C1DataRow a) {
+    public static UnboundCustomersRow Obj(C1.Data.C1DataRow row) {
       // An empty data set name matches the table itself; the view wrapper checks the same table
       // under DataSet3.
-      if (((a == null) 
-                  || (!a.CheckFullRowsetName("", "UnboundCustomers")))) {
+      if (((row == null) 
+                  || (!row.CheckFullRowsetName("", "UnboundCustomers")))) {
         return null;
       }
-      return new UnboundCustomersRow(a);
+      return new UnboundCustomersRow(row);
     }
     
     public C1.Data.C1DataRow Row {

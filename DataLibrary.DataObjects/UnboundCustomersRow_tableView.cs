@@ -9,20 +9,20 @@ namespace DataLibrary.DataObjects {
   public class UnboundCustomersRow_tableView {
     private C1.Data.C1DataRow _c1DataRow;
     
-    internal UnboundCustomersRow_tableView(C1.Data.C1DataRow a) {
-      this._c1DataRow = a;
+    internal UnboundCustomersRow_tableView(C1.Data.C1DataRow row) {
+      this._c1DataRow = row;
     }
     
     /// <summary>
     /// Returns null for a null row or any rowset other than DataSet3 with UnboundCustomers, so
     /// callers must check.
     /// </summary>
-    public static UnboundCustomersRow_tableView Obj(C1.Data.C1DataRow a) {
-      if (((a == null) 
-                  || (!a.CheckFullRowsetName("DataSet3", "UnboundCustomers")))) {
+    public static UnboundCustomersRow_tableView Obj(C1.Data.C1DataRow row) {
+      if (((row == null) 
+                  || (!row.CheckFullRowsetName("DataSet3", "UnboundCustomers")))) {
         return null;
       }
-      return new UnboundCustomersRow_tableView(a);
+      return new UnboundCustomersRow_tableView(row);
     }
     
     public C1.Data.C1DataRow Row {

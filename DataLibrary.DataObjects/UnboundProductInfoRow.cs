@@ -9,22 +9,22 @@ namespace DataLibrary.DataObjects {
   public class UnboundProductInfoRow {
     private C1.Data.C1DataRow _c1DataRow;
     
-    internal UnboundProductInfoRow(C1.Data.C1DataRow a) {
-      this._c1DataRow = a;
+    internal UnboundProductInfoRow(C1.Data.C1DataRow row) {
+      this._c1DataRow = row;
     }
     
     /// <summary>
     /// Returns null instead of throwing when the row is null or belongs to another rowset, so
     /// callers must check the result.
     /// </summary>
-    public static UnboundProductInfoRow Obj(C1.Data.C1DataRow a) {
+    public static UnboundProductInfoRow Obj(C1.Data.C1DataRow row) {
       // The empty first argument marks a table row, unlike the view wrapper, which checks for the
       // rowset named DataSet1.
-      if (((a == null) 
-                  || (!a.CheckFullRowsetName("", "UnboundProductInfo")))) {
+      if (((row == null) 
+                  || (!row.CheckFullRowsetName("", "UnboundProductInfo")))) {
         return null;
       }
-      return new UnboundProductInfoRow(a);
+      return new UnboundProductInfoRow(row);
     }
     
     public C1.Data.C1DataRow Row {

@@ -9,21 +9,21 @@ namespace DataLibrary.DataObjects {
   public class UnboundProductInfoRow_tableView {
     private C1.Data.C1DataRow _c1DataRow;
     
-    internal UnboundProductInfoRow_tableView(C1.Data.C1DataRow a) {
-      this._c1DataRow = a;
+    internal UnboundProductInfoRow_tableView(C1.Data.C1DataRow row) {
+      this._c1DataRow = row;
     }
     
     /// <summary>
     /// A table row fails this check and gives null, as does a null row; pick this wrapper or the
     /// table one to match the row's origin.
     /// </summary>
-    public static UnboundProductInfoRow_tableView Obj(C1.Data.C1DataRow a) {
+    public static UnboundProductInfoRow_tableView Obj(C1.Data.C1DataRow row) {
       // Both the data set name and the table name must match for the wrap to succeed.
-      if (((a == null) 
-                  || (!a.CheckFullRowsetName("DataSet1", "UnboundProductInfo")))) {
+      if (((row == null) 
+                  || (!row.CheckFullRowsetName("DataSet1", "UnboundProductInfo")))) {
         return null;
       }
-      return new UnboundProductInfoRow_tableView(a);
+      return new UnboundProductInfoRow_tableView(row);
     }
     
     public C1.Data.C1DataRow Row {

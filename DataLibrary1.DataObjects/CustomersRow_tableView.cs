@@ -6,14 +6,14 @@ namespace DataLibrary1.DataObjects {
   /// </summary>
   public class CustomersRow_tableView {
     C1DataRow _c1DataRow;
-    internal CustomersRow_tableView(C1DataRow a) {
-      _c1DataRow = a;
+    internal CustomersRow_tableView(C1DataRow row) {
+      _c1DataRow = row;
     }
-    public static CustomersRow_tableView Obj(C1DataRow a) {
+    public static CustomersRow_tableView Obj(C1DataRow row) {
       // A null row, or a row whose full rowset name is not "DataSet" and "Customers", yields null
       // rather than a wrapper.
-      if(a == null || !a.CheckFullRowsetName("DataSet", "Customers")) return null;
-      return new CustomersRow_tableView(a);
+      if(row == null || !row.CheckFullRowsetName("DataSet", "Customers")) return null;
+      return new CustomersRow_tableView(row);
     }
     /// <summary>
     /// Exposes the wrapped row itself, so writes through Row and through these properties reach the

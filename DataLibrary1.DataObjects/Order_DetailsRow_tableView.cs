@@ -6,12 +6,12 @@ namespace DataLibrary1.DataObjects {
   /// </summary>
   public class Order_DetailsRow_tableView {
     C1DataRow _c1DataRow;
-    internal Order_DetailsRow_tableView(C1DataRow a) {
-      _c1DataRow = a;
+    internal Order_DetailsRow_tableView(C1DataRow row) {
+      _c1DataRow = row;
     }
-    public static Order_DetailsRow_tableView Obj(C1DataRow a) {
-      if(a == null || !a.CheckFullRowsetName("DataSet", "Order Details")) return null;
-      return new Order_DetailsRow_tableView(a);
+    public static Order_DetailsRow_tableView Obj(C1DataRow row) {
+      if(row == null || !row.CheckFullRowsetName("DataSet", "Order Details")) return null;
+      return new Order_DetailsRow_tableView(row);
     }
     public C1DataRow Row {
       get { return _c1DataRow; }

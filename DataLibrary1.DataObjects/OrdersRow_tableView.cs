@@ -7,12 +7,12 @@ namespace DataLibrary1.DataObjects {
   /// </summary>
   public class OrdersRow_tableView {
     C1DataRow _c1DataRow;
-    internal OrdersRow_tableView(C1DataRow a) {
-      _c1DataRow = a;
+    internal OrdersRow_tableView(C1DataRow row) {
+      _c1DataRow = row;
     }
-    public static OrdersRow_tableView Obj(C1DataRow a) {
-      if(a == null || !a.CheckFullRowsetName("DataSet", "Orders")) return null;
-      return new OrdersRow_tableView(a);
+    public static OrdersRow_tableView Obj(C1DataRow row) {
+      if(row == null || !row.CheckFullRowsetName("DataSet", "Orders")) return null;
+      return new OrdersRow_tableView(row);
     }
     public C1DataRow Row {
       get { return _c1DataRow; }

@@ -6,12 +6,12 @@ namespace DataLibrary1.DataObjects {
   /// </summary>
   public class ProductsRow_tableView {
     C1DataRow _c1DataRow;
-    internal ProductsRow_tableView(C1DataRow a) {
-      _c1DataRow = a;
+    internal ProductsRow_tableView(C1DataRow row) {
+      _c1DataRow = row;
     }
-    public static ProductsRow_tableView Obj(C1DataRow a) {
-      if(a == null || !a.CheckFullRowsetName("DataSet", "Products")) return null;
-      return new ProductsRow_tableView(a);
+    public static ProductsRow_tableView Obj(C1DataRow row) {
+      if(row == null || !row.CheckFullRowsetName("DataSet", "Products")) return null;
+      return new ProductsRow_tableView(row);
     }
     public C1DataRow Row {
       get { return _c1DataRow; }

@@ -7,14 +7,14 @@ namespace DataLibrary1.DataObjects {
   /// </summary>
   public class ShippersRow {
     C1DataRow _c1DataRow;
-    internal ShippersRow(C1DataRow a) {
-      _c1DataRow = a;
+    internal ShippersRow(C1DataRow row) {
+      _c1DataRow = row;
     }
-    public static ShippersRow Obj(C1DataRow a) {
+    public static ShippersRow Obj(C1DataRow row) {
       // Returns null for a null row or a row from another rowset, so callers must check the
       // result.
-      if(a == null || !a.CheckFullRowsetName("", "Shippers")) return null;
-      return new ShippersRow(a);
+      if(row == null || !row.CheckFullRowsetName("", "Shippers")) return null;
+      return new ShippersRow(row);
     }
     public C1DataRow Row {
       get { return _c1DataRow; }

@@ -7,16 +7,16 @@ namespace DataLibrary1.DataObjects {
   /// </summary>
   public class SuppliersRow {
     C1DataRow _c1DataRow;
-    internal SuppliersRow(C1DataRow a) {
+    internal SuppliersRow(C1DataRow row) {
       // Relation accessors call this constructor directly, without the rowset check that Obj
       // makes.
-      _c1DataRow = a;
+      _c1DataRow = row;
     }
-    public static SuppliersRow Obj(C1DataRow a) {
+    public static SuppliersRow Obj(C1DataRow row) {
       // Only rows whose full rowset name matches an empty qualifier and "Suppliers" are wrapped.
       // Anything else, including null, yields null.
-      if(a == null || !a.CheckFullRowsetName("", "Suppliers")) return null;
-      return new SuppliersRow(a);
+      if(row == null || !row.CheckFullRowsetName("", "Suppliers")) return null;
+      return new SuppliersRow(row);
     }
     public C1DataRow Row {
       get { return _c1DataRow; }

@@ -357,20 +357,20 @@ namespace Northwind.DataObjects {
             // The array length equals the number of children. When an order has no lines, the
             // result is an empty array, not null.
             int _NumChildren = _c1Children.Length;
-            OrderDetailsProductsRow_tableView[] _o = new OrderDetailsProductsRow_tableView[_NumChildren];
+            OrderDetailsProductsRow_tableView[] _children = new OrderDetailsProductsRow_tableView[_NumChildren];
             // The checked context guards the index increment. The index never exceeds Length, so
             // it cannot overflow.
             checked {
                 for (int _Index = 0; (_Index < _NumChildren); _Index = (_Index + 1)) {
                     // Each child is wrapped directly without an Obj check, because the relation
-                    // already gives OrderDetailsProducts rows. For 3 children, _o[0] to _o[2] are
-                    // filled.
-                    _o[_Index] = new OrderDetailsProductsRow_tableView(_c1Children[_Index]);
+                    // already gives OrderDetailsProducts rows. For 3 children, _children[0] to
+                    // _children[2] are filled.
+                    _children[_Index] = new OrderDetailsProductsRow_tableView(_c1Children[_Index]);
                 }
             }
             // A new array is built on every call, so changing it does not change the underlying
             // child rows.
-            return _o;
+            return _children;
         }
     }
 }
